@@ -14,7 +14,7 @@ namespace FontSize
     /// FontSizeExtender extends a panel and allows the
     /// end user to increase or decrease the font size of the object being targeted.
     /// </summary>
-    [Microsoft.Web.UI.TargetControlType(typeof(Panel))]
+    [TargetControlType(typeof(Panel))]
     [Designer(typeof(FontSizeDesigner))]
     [ClientScriptResource("FontSize.FontSizeBehavior", "FontSize.FontSizeBehavior.js")]
     [RequiredScript(typeof(CommonToolkitScripts))]
