@@ -7,6 +7,8 @@ using System.Web.UI.WebControls;
 using AjaxControlToolkit;
 using AjaxControlToolkit.Design;
 
+[assembly: WebResource("FontSize.FontSizeBehavior.js", "text/javascript")]
+
 namespace FontSize
 {
 
@@ -105,11 +107,11 @@ namespace FontSize
         /// The font size increment
         /// </summary>
         [DefaultValue("2")]
+        [ExtenderControlProperty]
+        [ClientPropertyName("fontSizeIncrement")]
         public int FontSizeIncrement
         {
-            // Defaults to 2 when nothing has been set. This property has no
-            // ExtenderControlProperty attribute, so it is not passed to the browser script the way
-            // the other properties are.
+            // Defaults to 2 when nothing has been set.
             get { return GetPropertyValue("FontSizeIncrement", 2); }
             set { SetPropertyIntValue("FontSizeIncrement", value); }
         }

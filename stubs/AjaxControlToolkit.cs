@@ -1,5 +1,4 @@
-// Stand-in for the AJAX Control Toolkit, which no registry here serves: only what FontSize calls.
-// It has no toolkit scripts, so the classes that [RequiredScript] names are empty.
+// Stand-in for the AJAX Control Toolkit, which no registry serves: only what FontSize calls, and no scripts.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -34,32 +33,27 @@ namespace AjaxControlToolkit
             ViewState[name] = value;
         }
 
-        private ClientScriptResourceAttribute Script
-        {
-            get { return (ClientScriptResourceAttribute)Attribute.GetCustomAttribute(GetType(), typeof(ClientScriptResourceAttribute)); }
-        }
-
         protected override IEnumerable<ScriptReference> GetScriptReferences()
         {
-            yield return new ScriptReference(Script.ResourceName, GetType().Assembly.FullName);
+            yield return new ScriptReference(GetType().GetCustomAttribute<ClientScriptResourceAttribute>().ResourceName, GetType().Assembly.FullName);
         }
 
         protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
         {
-            ScriptBehaviorDescriptor descriptor = new ScriptBehaviorDescriptor(Script.ComponentType, targetControl.ClientID);
+            ScriptBehaviorDescriptor descriptor = new ScriptBehaviorDescriptor(GetType().GetCustomAttribute<ClientScriptResourceAttribute>().ComponentType, targetControl.ClientID);
             foreach (PropertyInfo property in GetType().GetProperties())
             {
-                object value = property.IsDefined(typeof(ExtenderControlPropertyAttribute), true) ? property.GetValue(this, null) : null;
+                object value = property.IsDefined(typeof(ExtenderControlPropertyAttribute)) ? property.GetValue(this) : null;
                 if (value == null || value.Equals(""))
                 {
                     continue;
                 }
-                string name = ((ClientPropertyNameAttribute)Attribute.GetCustomAttribute(property, typeof(ClientPropertyNameAttribute))).Name;
-                if (property.IsDefined(typeof(IDReferencePropertyAttribute), true))
+                string name = property.GetCustomAttribute<ClientPropertyNameAttribute>().Name;
+                if (property.IsDefined(typeof(IDReferencePropertyAttribute)))
                 {
                     value = NamingContainer.FindControl((string)value).ClientID;
                 }
-                if (property.IsDefined(typeof(ElementReferenceAttribute), true))
+                if (property.IsDefined(typeof(ElementReferenceAttribute)))
                 {
                     descriptor.AddElementProperty(name, (string)value);
                 }
@@ -72,45 +66,40 @@ namespace AjaxControlToolkit
         }
     }
 
-    public sealed class ClientScriptResourceAttribute : Attribute
+    public class ClientScriptResourceAttribute : Attribute
     {
+        public string ComponentType, ResourceName;
+
         public ClientScriptResourceAttribute(string componentType, string resourceName)
         {
             ComponentType = componentType;
             ResourceName = resourceName;
         }
-
-        public string ComponentType { get; }
-
-        public string ResourceName { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public sealed class RequiredScriptAttribute : Attribute
+    public class RequiredScriptAttribute : Attribute
     {
         public RequiredScriptAttribute(Type scriptType) { }
     }
 
-    public sealed class ExtenderControlPropertyAttribute : Attribute { }
+    public class ExtenderControlPropertyAttribute : Attribute { }
 
-    public sealed class ClientPropertyNameAttribute : Attribute
+    public class ClientPropertyNameAttribute : Attribute
     {
+        public string Name;
+
         public ClientPropertyNameAttribute(string name)
         {
             Name = name;
         }
-
-        public string Name { get; }
     }
 
-    public sealed class ElementReferenceAttribute : Attribute { }
+    public class ElementReferenceAttribute : Attribute { }
 
     public class CommonToolkitScripts { }
-
     public class AnimationScripts { }
-
     public class HoverExtender { }
-
     public class PopupExtender { }
 }
 
