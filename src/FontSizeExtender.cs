@@ -39,10 +39,8 @@ namespace FontSize
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            // Reads ClientState, then drops the value; the local is cleared and nothing else uses
-            // it.
-            string clientState = ClientState;
-            clientState = null;
+            // Reads ClientState and drops the value.
+            _ = ClientState;
         }
 
         /// <summary>
